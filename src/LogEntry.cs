@@ -1,0 +1,6 @@
+namespace MultiBindig
+{
+    public sealed class LogEntry : BaseItem
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MultiBindig
+{
+    public sealed class LogEntryCollection : BaseCollection
+    {
+    }
+}
