@@ -43,11 +43,11 @@ namespace MultiBindig
             }
 
             // Rights go in before logs, so each user's groups keep that order.
-            user1.UserList.Add(user1Rights);
-            user1.UserList.Add(user1Logs);
+            user1.Groups.Add(user1Rights);
+            user1.Groups.Add(user1Logs);
 
-            user2.UserList.Add(user2Rights);
-            user2.UserList.Add(user2Logs);
+            user2.Groups.Add(user2Rights);
+            user2.Groups.Add(user2Logs);
 
             users.Add(user1);
             users.Add(user2);

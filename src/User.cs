@@ -19,13 +19,13 @@ namespace MultiBindig
         }
 
         /// <summary>
-        /// Holds groups, not users; the main window adds two per user.
+        /// The main window adds two per user: its rights, then its log entries.
         /// </summary>
-        private ObservableCollection<BaseCollection> userList;
-        public ObservableCollection<BaseCollection> UserList
+        private ObservableCollection<BaseCollection> groups;
+        public ObservableCollection<BaseCollection> Groups
         {
-            get { return userList; }
-            set { userList = value; }
+            get { return groups; }
+            set { groups = value; }
         }
         
         public User(string firstname, string lastname)
@@ -33,7 +33,7 @@ namespace MultiBindig
             this.Firstname = firstname;
             this.Lastname = lastname;
             // Created here so callers can add groups right after construction.
-            this.UserList = new ObservableCollection<BaseCollection>();
+            this.Groups = new ObservableCollection<BaseCollection>();
         }
     }
 }

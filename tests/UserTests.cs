@@ -14,12 +14,12 @@ namespace MultiBindig.Tests
             rights.Items.Add(new Right("Right 0"));
             logs.Items.Add(new LogEntry() { Name = "Log 0" });
 
-            user.UserList.Add(rights);
-            user.UserList.Add(logs);
+            user.Groups.Add(rights);
+            user.Groups.Add(logs);
 
-            Assert.Equal(new BaseCollection[] { rights, logs }, user.UserList);
-            Assert.Equal("Right 0", user.UserList[0].Items.Single().Name);
-            Assert.Equal("Log 0", user.UserList[1].Items.Single().Name);
+            Assert.Equal(new BaseCollection[] { rights, logs }, user.Groups);
+            Assert.Equal("Right 0", user.Groups[0].Items.Single().Name);
+            Assert.Equal("Log 0", user.Groups[1].Items.Single().Name);
         }
     }
 }
